@@ -25,8 +25,8 @@ namespace GemelliSpia
         private void PrepareForm()
         {
             // The default range is the last 100 draws, up to the newest.
-            uC_SelezionaEstrazioneDal.Startup(Statiche.archivio, Statiche.archivio.NumeroEstrazioni - 100, 1);
-            uC_SelezionaEstrazioneAl.Startup(Statiche.archivio, Statiche.archivio.NumeroEstrazioni, 2);
+            uC_SelezionaEstrazioneDal.Startup(statiche.archivio, statiche.archivio.NumeroEstrazioni - 100, 1);
+            uC_SelezionaEstrazioneAl.Startup(statiche.archivio, statiche.archivio.NumeroEstrazioni, 2);
 
             numericUpDownColpi.Minimum = 1;
             numericUpDownColpi.Maximum = 15;
@@ -211,7 +211,7 @@ namespace GemelliSpia
             // The range is inclusive. If the start is after the end, nothing is found.
             for (int idxEstr = _statisticaMetodo.idxStart; idxEstr <= _statisticaMetodo.idxEnd; idxEstr++)
             {
-                EstrazioneData estr = Statiche.archivio.GetEstrazioneDiIndice(idxEstr);
+                EstrazioneData estr = statiche.archivio.GetEstrazioneDiIndice(idxEstr);
 
                 // Index 0 is "--Tutti--" and month i sits at index i, so the selected index equals
                 // DateTime.Month.
@@ -229,7 +229,7 @@ namespace GemelliSpia
                             foreach (Ruota r in _statisticaMetodo.ruoteRicerca)
                             {
                                 // Wheels with no draw at this index return null and are skipped.
-                                EstrazioneRuota er = Statiche.archivio.GetEstrazioneDelSullaRuotaDi(idxEstr, r.Indice);
+                                EstrazioneRuota er = statiche.archivio.GetEstrazioneDelSullaRuotaDi(idxEstr, r.Indice);
 
                                 if (er != null)
                                 {
@@ -323,7 +323,7 @@ namespace GemelliSpia
 
                     foreach (Ruota r in _statisticaMetodo.ruoteGioco)
                     {
-                        EstrazioneRuota er = Statiche.archivio.GetEstrazioneDelSullaRuotaDi(idxEst, r.Indice);
+                        EstrazioneRuota er = statiche.archivio.GetEstrazioneDelSullaRuotaDi(idxEst, r.Indice);
 
                         if (er != null)
                         {
@@ -377,7 +377,7 @@ namespace GemelliSpia
             //B - Ricerca abbinamenti migliori
             foreach (KeyValuePair<int, EsitoNumero> pair in _statisticaMetodo.ambate)
             {
-                Engine eng = new Engine(Statiche.archivio);
+                Engine eng = new Engine(statiche.archivio);
                 Dictionary<int, int> dictRisultati = eng.CalcolaMigliorAbbinato(idxMin, idxMax, pair.Key, _statisticaMetodo.ruoteGioco);
                 Numeri numeriMigliori = new Numeri();
                 int nAbbinati = 0;
@@ -515,7 +515,7 @@ namespace GemelliSpia
                     }
 
                     //cerco ambi con l'abbinamento
-                    Engine20 eng2 = new Engine20(Statiche.archivio);
+                    Engine20 eng2 = new Engine20(statiche.archivio);
 
                     Engine20.EsitoValutazionePrevisione esValutazione = null;
 
@@ -808,7 +808,7 @@ namespace GemelliSpia
             sHTML += "</table>";
 
             // Dates come from the range of the last run, not from the current selectors.
-            sHTML += "<p>" + "Compendio statistico dal " + Statiche.archivio.GetEstrazioneDiIndice(_statisticaMetodo.idxStart).Data.ToShortDateString() + " al " + Statiche.archivio.GetEstrazioneDiIndice(_statisticaMetodo.idxEnd).Data.ToShortDateString() + "</p>";
+            sHTML += "<p>" + "Compendio statistico dal " + statiche.archivio.GetEstrazioneDiIndice(_statisticaMetodo.idxStart).Data.ToShortDateString() + " al " + statiche.archivio.GetEstrazioneDiIndice(_statisticaMetodo.idxEnd).Data.ToShortDateString() + "</p>";
             sHTML += "<table  width='100%' border='1px solid'>";
             sHTML += "<th>Data</th><th>Ruota</th><th>Esito ambata</th><th>Esito ambi</th><th>Esito lunghetta</th>";
             foreach (DataGridViewRow dgvRow in this.dataGridView1.Rows)
