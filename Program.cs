@@ -14,7 +14,7 @@ namespace Metodologie
         [STAThread]
         static void Main(string[] args)
         {
-            statiche.archivio = new Archivio(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "storico.txt"));
+            statiche.archivio = new Archivio(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storico.txt"));
 
             Application.EnableVisualStyles();
 
