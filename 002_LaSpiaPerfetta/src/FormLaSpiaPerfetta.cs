@@ -830,7 +830,7 @@ namespace LaSpiaPerfetta
 
                 // -1 means this case had no hit. casiVincenti keeps each spia draw index only
                 // once, however many hits that case had.
-                if (idxUscitaGiocata > 0)
+                if (idxUscitaGiocata >= 0)
                 {
                     if (!_statisticaMetodo.casiVincenti.Contains(idxUscitaGiocata))
                     {
