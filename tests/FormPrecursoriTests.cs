@@ -91,6 +91,12 @@ namespace Metodologie.Tests
             Aiuto.Invoca(form, "toolStripButtonAggiorna_Click", null, null);
             Assert.Equal("1", Aiuto.Campo<Label>(form, "labelUscite90").Text);
             Assert.Equal("5", Aiuto.Campo<Label>(form, "labelTotAmbatePrec").Text);
+
+            // Con l'inizio dopo la fine non c'è estrazione da esaminare.
+            dal.Value = 8;
+            al.Value = 5;
+            Aiuto.Invoca(form, "toolStripButtonAggiorna_Click", null, null);
+            Assert.Equal("0", Aiuto.Campo<Label>(form, "labelUscite90").Text);
             form.Dispose();
         }
     }

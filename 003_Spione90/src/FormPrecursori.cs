@@ -173,9 +173,9 @@ namespace Spione90
 
             toolStripStatusLabel1.Text = "Calcolo precursori ...";
             toolStripProgressBar1.Minimum = 0;
-            // One step per draw in range. An early stop through the limit leaves the bar short,
-            // and it is reset afterwards.
-            toolStripProgressBar1.Maximum = iEstrEnd - iEstrStart + 1;
+            // One step per draw in range, none when the start is after the end. An early stop
+            // through the limit leaves the bar short, and it is reset afterwards.
+            toolStripProgressBar1.Maximum = Math.Max(0, iEstrEnd - iEstrStart + 1);
             toolStripProgressBar1.Value = 0;
             Refresh();
 
@@ -425,10 +425,9 @@ namespace Spione90
             while (usciteNovantaDaCoprire.Count > 0)
             {
                 Precursore precMaxSortite = null;
-                // Starting at -1 lets a precursor that covers nothing new still be chosen. The
-                // loop therefore ends only on reaching the target, covering everything or running
-                // out of precursors.
-                int nCoperteDaPrecMaxSortite = -1;
+                // Starting at 0 means a precursor must cover at least one new appearance to be
+                // chosen. When none does, the loop ends below the target.
+                int nCoperteDaPrecMaxSortite = 0;
                 // Per ogni precorsore
                 foreach (Precursore prec in precursoriDaEsaminare)
                 {
@@ -539,7 +538,7 @@ namespace Spione90
             while (usciteNovantaDaCoprire.Count > 0)
             {
                 Precursore precMaxSortite = null;
-                // Starting at 0, unlike the ambata pass, means a pair must cover at least one new
+                // Starting at 0, as in the ambata pass, means a pair must cover at least one new
                 // appearance to be chosen. When none does, the loop ends below the target.
                 int nCoperteDaPrecMaxSortite = 0;
                 // Per ogni precorsore
