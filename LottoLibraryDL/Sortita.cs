@@ -4,8 +4,8 @@ namespace LottoLibraryDL
 {
     public enum TipoSortita
     {
-        NonSpecificato,
-        Ambata
+        Ambata,
+        Ambo
     }
 
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LaSpiaPerfetta;
 using LottoLibraryDL;
@@ -15,16 +16,16 @@ namespace Metodologie.Tests
         /// <summary>
         /// All'estrazione 0 Bari e Cagliari hanno l'ambo 1-2 in posizioni diverse (regola 1) o il
         /// 22 primo estratto (regola 2). Nei 4 colpi dopo, su Bari, il 40 esce 4 volte, il 50 con
-        /// lui 3 e il 6 con entrambi 2.
+        /// lui 3 e il 6 con entrambi 2. Altre estrazioni seguono queste.
         /// </summary>
-        private static FormLaSpiaPerfetta Elabora(string spia, bool regolaUno, int tipoGiocata, int abbinamenti, bool soloUltima = false)
+        private static FormLaSpiaPerfetta Elabora(string spia, bool regolaUno, int tipoGiocata, int abbinamenti, bool soloUltima = false, params string[] altre)
         {
-            statiche.archivio = Aiuto.Archivio(
+            statiche.archivio = Aiuto.Archivio(new[] {
                 spia,
                 "BA 40 50 6 7 8; CA 9 10 11 12 13",
                 "BA 40 50 6 14 15; CA 24 25 26 27 28",
                 "BA 40 50 16 17 18; CA 29 30 31 32 33",
-                "BA 40 19 20 21 23; CA 34 35 36 37 38");
+                "BA 40 19 20 21 23; CA 34 35 36 37 38" }.Concat(altre).ToArray());
             FormLaSpiaPerfetta form = new FormLaSpiaPerfetta();
             form.Show();
             // Il periodo si sceglie con i selettori: dal primo giorno dell'archivio.
@@ -100,6 +101,16 @@ namespace Metodologie.Tests
         }
 
         [Fact]
+        public void CasiSenzaEsitoConColpiOltreLUltimaSonoInGioco()
+        {
+            // Le spie alle estrazioni 5 e 6 non hanno esiti, e i loro 4 colpi vanno oltre l'ultima.
+            string spia = "BA 1 2 3 4 5; CA 2 1 60 61 62";
+            FormLaSpiaPerfetta form = Elabora(spia, true, 0, 1, false, spia, spia);
+            Assert.Equal(new[] { "3", "1", "0", "2" }, Riassunto(form).Skip(5));
+            form.Dispose();
+        }
+
+        [Fact]
         public void RegolaDueStessoNumeroInStessaPosizione()
         {
             FormLaSpiaPerfetta form = Elabora("BA 22 2 3 4 5; CA 22 60 61 62 63", false, 0, 1);
@@ -133,6 +144,26 @@ namespace Metodologie.Tests
             Assert.Contains("Casi positivi: 1", testo);
             Assert.Contains("Compendio statistico dal " + Aiuto.Data(0) + " al " + Aiuto.Data(4), testo);
             Assert.Contains("BA-CA", testo);
+            form.Dispose();
+
+            // Prima di un'elaborazione non c'è report: l'errore si segnala e la finestra torna attiva.
+            form = new FormLaSpiaPerfetta();
+            form.Show();
+            SaveFileDialog dialogo = Aiuto.Campo<SaveFileDialog>(form, "saveFileDialog1");
+            Timer salva = new Timer();
+            salva.Interval = 50;
+            salva.Tick += delegate
+            {
+                if (!((Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo)).Visible) return;
+                salva.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo)).Text = file + ".pdf";
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo)).PerformClick();
+            };
+            salva.Start();
+            messaggi = Aiuto.ChiudendoMessaggi(() => Aiuto.Invoca(form, "buttonExport_Click", null, null));
+            salva.Dispose();
+            Assert.StartsWith("Errore in esportazione", messaggi.Single());
+            Assert.True(form.Enabled);
             form.Dispose();
         }
     }

@@ -89,8 +89,8 @@ namespace LaSpiaPerfetta
             // minus one, and switched on in comboBoxTipoGiocata_SelectedIndexChanged and
             // Statistiche. Setting SelectedIndex below raises SelectedIndexChanged, which sets the
             // grid headers.
-            comboBoxTipoGiocata.Items.Add(TipoSortita.NonSpecificato);
             comboBoxTipoGiocata.Items.Add(TipoSortita.Ambata);
+            comboBoxTipoGiocata.Items.Add(TipoSortita.Ambo);
             comboBoxTipoGiocata.SelectedIndex = 0;
         }
 
@@ -840,9 +840,9 @@ namespace LaSpiaPerfetta
                 else // nn ci sono uscite ... vedo se sn in gioco
                 {
                     // With no hit and a window reaching beyond idxEnd, the case is still open.
-                    // previsioneInCorso is set rather than added to, so it is 0 or 1.
+                    // Each such case adds one to previsioneInCorso.
                     if (estrNum.IdxEstrazione + _statisticaMetodo.numColpi > _statisticaMetodo.idxEnd)
-                        _statisticaMetodo.previsioneInCorso = 1;
+                        _statisticaMetodo.previsioneInCorso++;
                 }
 
                 // Column content follows the type of play. Index 0 fills ambate, ambi and
@@ -907,9 +907,19 @@ namespace LaSpiaPerfetta
             {
                 Cursor.Current = Cursors.WaitCursor;
                 this.Enabled = false;
-                Esporta(saveFileDialog1.FileName);
-                Cursor.Current = Cursors.Default;
-                this.Enabled = true;
+                try
+                {
+                    Esporta(saveFileDialog1.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Errore in esportazione " + Environment.NewLine + ex.Message, "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    Cursor.Current = Cursors.Default;
+                    this.Enabled = true;
+                }
             }
         }
 
