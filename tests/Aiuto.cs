@@ -39,9 +39,15 @@ namespace Metodologie.Tests
             return Inizio.AddDays(idx).ToShortDateString();
         }
 
+        /// <summary>
+        /// Il campo nome di o, anche privato di una classe base.
+        /// </summary>
         public static T Campo<T>(object o, string nome)
         {
-            return (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+            Type tipo = o.GetType();
+            while (tipo.GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null)
+                tipo = tipo.BaseType;
+            return (T)tipo.GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
         public static object Invoca(object o, string nome, params object[] argomenti)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LaSpiaPerfetta;
 using LottoLibraryDL;
@@ -154,10 +153,10 @@ namespace Metodologie.Tests
             salva.Interval = 50;
             salva.Tick += delegate
             {
-                if (!((Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo)).Visible) return;
+                if (!Aiuto.Campo<Form>(dialogo, "form").Visible) return;
                 salva.Stop();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo)).Text = file + ".pdf";
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo)).PerformClick();
+                Aiuto.Campo<ComboBox>(dialogo, "fileNameComboBox").Text = file + ".pdf";
+                Aiuto.Campo<Button>(dialogo, "openSaveButton").PerformClick();
             };
             salva.Start();
             messaggi = Aiuto.ChiudendoMessaggi(() => Aiuto.Invoca(form, "buttonExport_Click", null, null));
