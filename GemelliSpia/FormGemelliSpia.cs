@@ -225,7 +225,7 @@ namespace GemelliSpia
                         {
                             //ottengo tutti i numeri sorteggiati su tutte le ruote di ricerca per tutte le posizioni specificate
                             Numeri numeriUsciti = new Numeri();
-                            MyObj myObj = new MyObj();
+                            GemelliUsciti gemelliUsciti = new GemelliUsciti();
                             foreach (Ruota r in _statisticaMetodo.ruoteRicerca)
                             {
                                 // Wheels with no draw at this index return null and are skipped.
@@ -233,8 +233,8 @@ namespace GemelliSpia
 
                                 if (er != null)
                                 {
-                                    MyObjItem myObjItem = new MyObjItem();
-                                    myObjItem.ruota = er.Ruota;
+                                    GemelliUscitiRuota gemelliRuota = new GemelliUscitiRuota();
+                                    gemelliRuota.ruota = er.Ruota;
 
                                     for (int i = 1; i <= _statisticaMetodo.posizioniAttive.Count; i++)
                                     {
@@ -253,13 +253,13 @@ namespace GemelliSpia
                                            )
                                         {
                                             numeriUsciti.Elementi.Add(val);
-                                            myObjItem.numeri.Elementi.Add(val);
+                                            gemelliRuota.numeri.Elementi.Add(val);
                                         }
                                     }
 
                                     // The item is added even when no twin came out on that wheel,
                                     // so the row text lists every search wheel that has a draw.
-                                    myObj.listMyObj.Add(myObjItem);
+                                    gemelliUsciti.gemelliRuote.Add(gemelliRuota);
                                 }
                             }
 
@@ -272,7 +272,7 @@ namespace GemelliSpia
                                 Sortita sortita = new Sortita();
                                 sortita.Data = estr.Data;
                                 sortita.IdxEstrazione = idxEstr;
-                                sortita.Tag = myObj;
+                                sortita.Tag = gemelliUsciti;
 
                                 // Newest first: the scan runs from oldest to newest and each hit
                                 // goes to the front. The trim below therefore drops the oldest
@@ -301,9 +301,9 @@ namespace GemelliSpia
             // Playable cases are the distinct dates among the kept spia cases, counted after the
             // trim.
             List<DateTime> previsioniAttive = new List<DateTime>();
-            foreach (Sortita numUltraconservato in _statisticaMetodo.usciteNumerospia)
-                if (!previsioniAttive.Contains(numUltraconservato.Data))
-                    previsioniAttive.Add(numUltraconservato.Data);
+            foreach (Sortita sortitaSpia in _statisticaMetodo.usciteNumerospia)
+                if (!previsioniAttive.Contains(sortitaSpia.Data))
+                    previsioniAttive.Add(sortitaSpia.Data);
 
             _statisticaMetodo.previsioniGiocabili = previsioniAttive.Count;
 
@@ -463,7 +463,7 @@ namespace GemelliSpia
                 int m = 0;
                 string ambateUscite = "";
                 string ambiUsciti = "";
-                string alri = "";
+                string esitiLunghetta = "";
 
                 //cerco l'ambata
                 foreach (KeyValuePair<int, EsitoNumero> coppiaAmbo in _statisticaMetodo.ambate)
@@ -554,42 +554,42 @@ namespace GemelliSpia
                     esValutazione = eng2.ValutaPrevisione(sortitaNumeroSpia.IdxEstrazione, (int)numericUpDownColpi.Value, n, _statisticaMetodo.ruoteGioco, false, _statisticaMetodo.idxEnd, null, null);
                     foreach (Sortita jolly in esValutazione.ambi)
                     {
-                        alri += "Ambo: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        esitiLunghetta += "Ambo: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.ambiInLunghettaUsciti++;
                         idxAdEstrazioneNS = sortitaNumeroSpia.IdxEstrazione;
                         casoVincente = true;
                     }
                     foreach (Sortita jolly in esValutazione.terni)
                     {
-                        alri += "Terno: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        esitiLunghetta += "Terno: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.terniInLunghettaUsciti++;
                         idxAdEstrazioneNS = sortitaNumeroSpia.IdxEstrazione;
                         casoVincente = true;
                     }
                     foreach (Sortita jolly in esValutazione.quaterne)
                     {
-                        alri += "Quaterne: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        esitiLunghetta += "Quaterne: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.quaterneInLunghettaUsciti++;
                         idxAdEstrazioneNS = sortitaNumeroSpia.IdxEstrazione;
                         casoVincente = true;
                     }
                     foreach (Sortita jolly in esValutazione.cinquine)
                     {
-                        alri += "Cinquine: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
+                        esitiLunghetta += "Cinquine: " + jolly.Numeri.Key + " " + Consts.DictRuote[jolly.IdxRuota].DescrizioneCorta + "  " + jolly.Data.ToShortDateString() + "  " + (jolly.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" + Environment.NewLine;
                         _statisticaMetodo.cinquineInLunghettaUsciti++;
                         casoVincente = true;
                         idxAdEstrazioneNS = sortitaNumeroSpia.IdxEstrazione;
                     }
                 }
 
-                // Column 1 takes MyObj.ToString, the twins per search wheel. The returned row
+                // Column 1 takes GemelliUsciti.ToString, the twins per search wheel. The returned row
                 // index is used to colour in-progress cases.
                 int indice = this.dataGridView1.Rows.Add(new object[] { 
                     sortitaNumeroSpia.Data.ToShortDateString(),
                     sortitaNumeroSpia.Tag.ToString(),
                     ambateUscite,
                     ambiUsciti,
-                    alri});
+                    esitiLunghetta});
                 if (casoVincente)
                 {
                     // casiVincenti holds spia draw indexes. The check keeps one entry per case,
@@ -695,11 +695,11 @@ namespace GemelliSpia
             public int[] posizioni = new int[5];
         }
 
-        #region MyObj
+        #region GemelliUsciti
         /// <summary>
         /// Twins found on one search wheel in one draw.
         /// </summary>
-        internal class MyObjItem
+        internal class GemelliUscitiRuota
         {
             internal Ruota ruota;
             internal Numeri numeri = new Numeri();
@@ -708,23 +708,23 @@ namespace GemelliSpia
         /// <summary>
         /// Twins of one spia case, one item per search wheel with a draw. Stored in Sortita.Tag.
         /// </summary>
-        internal class MyObj
+        internal class GemelliUsciti
         {
             public override string ToString()
             {
                 string s = "";
-                foreach (MyObjItem myitem in listMyObj)
+                foreach (GemelliUscitiRuota gemelliRuota in gemelliRuote)
                 {
-                    s += myitem.numeri.Key + " " + myitem.ruota.DescrizioneCorta + " - ";
+                    s += gemelliRuota.numeri.Key + " " + gemelliRuota.ruota.DescrizioneCorta + " - ";
                 }
                 // Removes only the last character of the final " - ". Needs at least one item: on
                 // an empty list Length - 1 is -1 and Substring throws.
                 s = s.Substring(0, s.Length-1);
                 return s;
             }
-            internal List<MyObjItem> listMyObj = new List<MyObjItem>();
+            internal List<GemelliUscitiRuota> gemelliRuote = new List<GemelliUscitiRuota>();
         }
-        #endregion MyObj
+        #endregion GemelliUsciti
 
         #region Export
 

@@ -661,7 +661,7 @@ namespace LaSpiaPerfetta
                 string strAmbate = "";
                 string strAmbi = "";
                 string strTerni = "";
-                string strCauda = "";
+                string strLunghetta = "";
 
                 foreach (KeyValuePair<string, EsitoNumero> kvp in _statisticaMetodo.giocate)
                 {
@@ -705,8 +705,8 @@ namespace LaSpiaPerfetta
                             // grows by one. It needs five numbers in sortita.Numeri.
                             for (int ii = 0; ii < 5; ii++)
                             {
-                                Numeri numPenultima = new Numeri(kvp.Key);
-                                foreach (int num in numPenultima.Elementi)
+                                Numeri numeriGiocata = new Numeri(kvp.Key);
+                                foreach (int num in numeriGiocata.Elementi)
                                     if (sortita.Numeri.Elementi[ii].ToString().Equals(num.ToString()))
                                     {
                                         ambPos.posizioni[ii]++;
@@ -792,7 +792,7 @@ namespace LaSpiaPerfetta
 
                     foreach (Sortita sortitaAmbo in esito.ambi)
                     {
-                        strCauda += "Ambo: " + sortitaAmbo.Numeri.Key + " " + Consts.DictRuote[sortitaAmbo.IdxRuota].DescrizioneCorta + "  " + 
+                        strLunghetta += "Ambo: " + sortitaAmbo.Numeri.Key + " " + Consts.DictRuote[sortitaAmbo.IdxRuota].DescrizioneCorta + "  " + 
                             sortitaAmbo.Data.ToShortDateString() + "  " + (sortitaAmbo.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C" + Environment.NewLine;
 
                         _statisticaMetodo.ambiInLunghettaUsciti++;
@@ -801,7 +801,7 @@ namespace LaSpiaPerfetta
 
                     foreach (Sortita sortitaTerno in esito.terni)
                     {
-                        strCauda += "Terno: " + sortitaTerno.Numeri.Key + " " + Consts.DictRuote[sortitaTerno.IdxRuota].DescrizioneCorta + "  " + 
+                        strLunghetta += "Terno: " + sortitaTerno.Numeri.Key + " " + Consts.DictRuote[sortitaTerno.IdxRuota].DescrizioneCorta + "  " + 
                             sortitaTerno.Data.ToShortDateString() + "  " + (sortitaTerno.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C" + Environment.NewLine;
 
                         _statisticaMetodo.terniInLunghettaUsciti++;
@@ -810,7 +810,7 @@ namespace LaSpiaPerfetta
 
                     foreach (Sortita sortitaQuaterna in esito.quaterne)
                     {
-                        strCauda += "Quaterne: " + sortitaQuaterna.Numeri.Key + " " + Consts.DictRuote[sortitaQuaterna.IdxRuota].DescrizioneCorta + "  " + 
+                        strLunghetta += "Quaterne: " + sortitaQuaterna.Numeri.Key + " " + Consts.DictRuote[sortitaQuaterna.IdxRuota].DescrizioneCorta + "  " + 
                             sortitaQuaterna.Data.ToShortDateString() + "  " + (sortitaQuaterna.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C" + Environment.NewLine;
 
                         _statisticaMetodo.quaterneInLunghettaUsciti++;
@@ -819,7 +819,7 @@ namespace LaSpiaPerfetta
 
                     foreach (Sortita sortitaCinquina in esito.cinquine)
                     {
-                        strCauda += "Cinquine: " + sortitaCinquina.Numeri.Key + " " + Consts.DictRuote[sortitaCinquina.IdxRuota].DescrizioneCorta + "  " +
+                        strLunghetta += "Cinquine: " + sortitaCinquina.Numeri.Key + " " + Consts.DictRuote[sortitaCinquina.IdxRuota].DescrizioneCorta + "  " +
                             sortitaCinquina.Data.ToShortDateString() + "  " + (sortitaCinquina.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C" + Environment.NewLine;
 
                         _statisticaMetodo.cinquineInLunghettaUsciti++;
@@ -851,12 +851,12 @@ namespace LaSpiaPerfetta
                 if (comboBoxTipoGiocata.SelectedIndex == 0)
                 {
                     dataGridView1.Rows.Add(estrNum.Data.ToShortDateString(), Consts.DictRuote[estrNum.IdxRuota].DescrizioneCorta + "-" + Consts.DictRuote[estrNum.IdxRuotaDue].DescrizioneCorta + " (" + estrNum.Numeri.Key + ")",
-                                            strAmbate, strAmbi, strCauda);
+                                            strAmbate, strAmbi, strLunghetta);
                 }
                 else
                 {
                     dataGridView1.Rows.Add(estrNum.Data.ToShortDateString(), Consts.DictRuote[estrNum.IdxRuota].DescrizioneCorta + "-" + Consts.DictRuote[estrNum.IdxRuotaDue].DescrizioneCorta + " (" + estrNum.Numeri.Key + ")",
-                                            strAmbi, strTerni, strCauda);
+                                            strAmbi, strTerni, strLunghetta);
                 }
             }
 

@@ -755,7 +755,7 @@ namespace Spione90
             this.Name = "FormPrecursori";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Precursori";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormStudioSpia_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormPrecursori_KeyDown);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

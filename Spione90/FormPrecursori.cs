@@ -103,7 +103,7 @@ namespace Spione90
         }
 
         #region Eventi del Form
-        private void FormStudioSpia_KeyDown(object sender, KeyEventArgs e)
+        private void FormPrecursori_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape reaches the form even when a child control has focus.
             if (e.KeyCode == Keys.Escape) CloseForm();
@@ -154,7 +154,7 @@ namespace Spione90
             int iEstrEnd = (int)numericUpDownEndEstr.Value;
             int iColpiDaVerificare = (int)numericUpDownColpiDaVerificare.Value;
             int idxRuotaPrecursore = comboBoxRuotaPrecursore.SelectedIndex;
-            int considraUltime = (int)numericUpDownConsideraUltime.Value;
+            int consideraUltime = (int)numericUpDownConsideraUltime.Value;
 
 
             listViewUscite90.Items.Clear();
@@ -189,7 +189,7 @@ namespace Spione90
 
                 // Zero means no limit. The count is of distinct dates, so several wheels drawing
                 // 90 on one date count once.
-                if (considraUltime > 0 && _usciteNovanta.Count == considraUltime)
+                if (consideraUltime > 0 && _usciteNovanta.Count == consideraUltime)
                 {
                     // Ho già raggiunto il numero di uscite da considerare, esco.
                     break;
