@@ -162,7 +162,7 @@ namespace GemelliSpia
 
             Dictionary<int, EsitoNumero> dictEsitiNumeri = new Dictionary<int, EsitoNumero>();
 
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= Consts.MAX_NUMERI_RUOTA; i++)
             {
                 // Relies on check boxes named checkBoxPosRic_1 to checkBoxPosRic_5 inside
                 // groupBox1. Find also searches nested controls, and [0] throws if a name is
@@ -360,7 +360,7 @@ namespace GemelliSpia
             }
 
             //A - I Numeri (Ambate)
-            _statisticaMetodo.ambate = dictEsitiNumeri.ToList<KeyValuePair<int, EsitoNumero>>();
+            _statisticaMetodo.ambate = dictEsitiNumeri.ToList();
             // Sorts by occurrence count, descending. List.Sort is not stable, so numbers with
             // equal counts can come out in any order.
             _statisticaMetodo.ambate.Sort(
@@ -386,8 +386,6 @@ namespace GemelliSpia
                 // dictionary enumerates them.
                 foreach (int key in dictRisultati.Keys)
                 {
-                    int val = 0;
-                    dictRisultati.TryGetValue(key, out val);
                     numeriMigliori.Elementi.Add(key);
                     nAbbinati++;
                     if (nAbbinati == numericUpDownAbbinamenti.Value)
@@ -408,9 +406,6 @@ namespace GemelliSpia
         /// </summary>
         private void VisualizzaAmbate()
         {
-            int idxEstrDa = uC_SelezionaEstrazioneDal.IdxEstrazione;
-            int idxEstrA = uC_SelezionaEstrazioneAl.IdxEstrazione;
-
             listViewAmbateCapogioco.Items.Clear();
             listViewAmbateCapogioco.BeginUpdate();
 
@@ -459,8 +454,6 @@ namespace GemelliSpia
             {
                 bool casoVincente = false;
                 int idxAdEstrazioneNS = -1;
-                Sortita sortita = null;
-                int m = 0;
                 string ambateUscite = "";
                 string ambiUsciti = "";
                 string esitiLunghetta = "";
@@ -479,13 +472,10 @@ namespace GemelliSpia
                             ls.Text = sortitaNumeroSpia.Data.ToShortDateString();
                             ls.SubItems.Add(Consts.DictRuote[sortitaNumeroSpia.IdxRuota].DescrizioneCorta);
 
-                            m = coppiaAmbo.Key;
-                            sortita = s;
-
-                            if (sortita != null)
+                            if (s != null)
                             {
-                                ls.SubItems.Add(m.ToString() + " " + Consts.DictRuote[sortita.IdxRuota].DescrizioneCorta +
-                                                 "  " + sortita.Data.ToShortDateString() + "  " + (sortita.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" );
+                                ls.SubItems.Add(coppiaAmbo.Key.ToString() + " " + Consts.DictRuote[s.IdxRuota].DescrizioneCorta +
+                                                 "  " + s.Data.ToShortDateString() + "  " + (s.IdxEstrazione - sortitaNumeroSpia.IdxEstrazione).ToString() + "C" );
 
                                 // Counts every occurrence, so one case can add more than one
                                 // ambata hit.
@@ -504,7 +494,7 @@ namespace GemelliSpia
                             }
                             // Tallies at which of the five positions the ambata came out on that
                             // wheel. Elementi must hold five numbers.
-                            for (int i = 0; i <= 4; i++)
+                            for (int i = 0; i < Consts.MAX_NUMERI_RUOTA; i++)
                             {
                                 if (s.Numeri.Elementi[i] == coppiaAmbo.Key)
                                 {
@@ -692,7 +682,7 @@ namespace GemelliSpia
 
         class Posizioni
         {
-            public int[] posizioni = new int[5];
+            public int[] posizioni = new int[Consts.MAX_NUMERI_RUOTA];
         }
 
         #region GemelliUsciti
@@ -820,7 +810,7 @@ namespace GemelliSpia
             sHTML += "</table>";
             sHTML += "</body></html>";
 
-            byte[] pdfBuffer = pdfConverter.GetPdfBytesFromHtmlString(sHTML);
+            pdfConverter.GetPdfBytesFromHtmlString(sHTML);
             pdfConverter.SavePdfFromHtmlStringToFile(sHTML,fileName);
 
             MessageBox.Show("Export terminato");

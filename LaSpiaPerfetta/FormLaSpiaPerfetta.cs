@@ -207,8 +207,6 @@ namespace LaSpiaPerfetta
         //----------------------------------------------------------------------
         private void PreparaParametri()
         {
-            Engine20 engine = new Engine20(statiche.archivio);
-
             // A new object is created on each run, so Esporta reports the settings and results of
             // the last run only.
             _statisticaMetodo = new StatisticaMetodo();
@@ -218,8 +216,6 @@ namespace LaSpiaPerfetta
             _statisticaMetodo.tipoGiocata = comboBoxTipoGiocata.SelectedIndex;
 
             // 1) Regola spia
-            Dictionary<int, EsitoNumero> dictEsiti = new Dictionary<int, EsitoNumero>();
-
             _statisticaMetodo.mesiRicercaSpia.Clear();
             for (int ii = 0; ii < checkedListBoxMese.Items.Count; ii++)
             {
@@ -407,8 +403,6 @@ namespace LaSpiaPerfetta
             #region ABBINAMENTI
             foreach (KeyValuePair<string, EsitoNumero> pair in _statisticaMetodo.giocate)
             {
-                Engine engine = new Engine(statiche.archivio);
-
                 List<KeyValuePair<string, List<Sortita>>> sortitePerNumero = CalcolaAbbinamenti(new Numeri(pair.Key), _statisticaMetodo.ruoteGioco);
                 List<Abbinamento> abbinamenti = new List<Abbinamento>();
 
@@ -519,9 +513,6 @@ namespace LaSpiaPerfetta
         //----------------------------------------------------------------------
         private void VisualizzaAmbate()
         {
-            int idxEstrazioneDal = uC_SelezionaEstrazioneDal.IdxEstrazione;
-            int idxEstrazioneAl = uC_SelezionaEstrazioneAl.IdxEstrazione;
-
             listViewAmbateCapogioco.Items.Clear();
             listViewAmbateCapogioco.BeginUpdate();
             // Rows are sorted ascending by the Sortite count.
@@ -540,7 +531,7 @@ namespace LaSpiaPerfetta
                 foreach (Abbinamento abbina in liAbbinamenti)
                 {
                     ListViewItem lviEsiti = new ListViewItem();
-                    lviEsiti.Text = key.ToString();
+                    lviEsiti.Text = key;
                     lviEsiti.SubItems.Add(abbina.abbinamento.Key);
                     lviEsiti.SubItems.Add(abbina.sortite.Count.ToString());
                     lviEsiti.Tag = key;
@@ -572,7 +563,6 @@ namespace LaSpiaPerfetta
         /// </summary>
         public List<KeyValuePair<string, List<Sortita>>> CalcolaAbbinamenti(Numeri numeri, List<Ruota> ruote)
         {
-            Numeri numeriUscite = new Numeri();
             Dictionary<string, List<Sortita>> numeriSortiti = new Dictionary<string, List<Sortita>>();
 
             foreach (Sortita sortita in _statisticaMetodo.usciteNumerospia)
@@ -657,7 +647,6 @@ namespace LaSpiaPerfetta
             {
                 int idxUscitaGiocata = -1;
 
-                Sortita sortitaAmbata = null;
                 string strAmbate = "";
                 string strAmbi = "";
                 string strTerni = "";
@@ -672,19 +661,17 @@ namespace LaSpiaPerfetta
                         // date, and ElaboraDati adds at most one case per draw.
                         if (sortita.DataRiferimento == estrNum.Data)
                         {
-                            strAmbate += kvp.Key.ToString() + " " + Consts.DictRuote[sortita.IdxRuota].DescrizioneCorta + "  " +
+                            strAmbate += kvp.Key + " " + Consts.DictRuote[sortita.IdxRuota].DescrizioneCorta + "  " +
                                 sortita.Data.ToShortDateString() + "  " + (sortita.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C" + Environment.NewLine;
 
                             ListViewItem lviEsiti = new ListViewItem();
                             lviEsiti.Text = estrNum.Data.ToShortDateString();
                             lviEsiti.SubItems.Add(Consts.DictRuote[estrNum.IdxRuota].DescrizioneCorta);
 
-                            string key = kvp.Key;
-                            sortitaAmbata = sortita;
-                            if (sortitaAmbata != null)
+                            if (sortita != null)
                             {
-                                lviEsiti.SubItems.Add(key.ToString() + " " + Consts.DictRuote[sortitaAmbata.IdxRuota].DescrizioneCorta + "  " +
-                                    sortitaAmbata.Data.ToShortDateString() + "  " + (sortitaAmbata.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C");
+                                lviEsiti.SubItems.Add(kvp.Key + " " + Consts.DictRuote[sortita.IdxRuota].DescrizioneCorta + "  " +
+                                    sortita.Data.ToShortDateString() + "  " + (sortita.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C");
 
                                 // This counts hits, not cases: one capogioco found on three play
                                 // wheels in the window adds 3.
@@ -703,7 +690,7 @@ namespace LaSpiaPerfetta
                             // This counts where the capogioco came out, at drawn positions 0 to 4.
                             // With capogioco 23 and a draw of 5 12 23 40 77, column III (index 2)
                             // grows by one. It needs five numbers in sortita.Numeri.
-                            for (int ii = 0; ii < 5; ii++)
+                            for (int ii = 0; ii < Consts.MAX_NUMERI_RUOTA; ii++)
                             {
                                 Numeri numeriGiocata = new Numeri(kvp.Key);
                                 foreach (int num in numeriGiocata.Elementi)
@@ -764,7 +751,7 @@ namespace LaSpiaPerfetta
 
                         foreach (Sortita sortitaTerno in esito.terni)
                         {
-                            strTerni += kvp.Key.ToString() + "-" + abbina.abbinamento.Key + " " + Consts.DictRuote[sortitaTerno.IdxRuota].DescrizioneCorta + "  " +
+                            strTerni += kvp.Key + "-" + abbina.abbinamento.Key + " " + Consts.DictRuote[sortitaTerno.IdxRuota].DescrizioneCorta + "  " +
                                 sortitaTerno.Data.ToShortDateString() + "  " + (sortitaTerno.IdxEstrazione - estrNum.IdxEstrazione).ToString() + "C" + Environment.NewLine;
 
                             _statisticaMetodo.terniUsciti++;
@@ -866,7 +853,7 @@ namespace LaSpiaPerfetta
                 ambPosizioni.TryGetValue(numAmbata, out pos);
 
                 ListViewItem lviPos = new ListViewItem();
-                lviPos.Text = numAmbata.ToString();
+                lviPos.Text = numAmbata;
                 lviPos.SubItems.Add(pos.posizioni[0].ToString());
                 lviPos.SubItems.Add(pos.posizioni[1].ToString());
                 lviPos.SubItems.Add(pos.posizioni[2].ToString());
@@ -1021,7 +1008,7 @@ namespace LaSpiaPerfetta
             htmlToConvert += "</body></html>";
 
             // perform the conversion and get the pdf document bytes
-            Byte[] pdfBytes = pdfConverter.GetPdfBytesFromHtmlString(htmlToConvert);
+            pdfConverter.GetPdfBytesFromHtmlString(htmlToConvert);
 
             pdfConverter.SavePdfFromHtmlStringToFile(htmlToConvert, fileName);
             MessageBox.Show("Export terminato");
@@ -1059,7 +1046,7 @@ namespace LaSpiaPerfetta
 
         private class Posizioni
         {
-            public int[] posizioni = new int[5];
+            public int[] posizioni = new int[Consts.MAX_NUMERI_RUOTA];
         }
     }
 }

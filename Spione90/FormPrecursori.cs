@@ -78,7 +78,7 @@ namespace Spione90
             comboBoxRuotaPrecursore.SelectedIndex = 0;
 
             // Posizioni 
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= Consts.MAX_NUMERI_RUOTA; i++)
             {
                 // The text 1 to 5 is for the user; the code reads only the checked indices.
                 checkedListBoxPosPrec.Items.Add(i.ToString(), true);
